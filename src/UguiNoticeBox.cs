@@ -25,8 +25,8 @@ public class UguiNoticeBox : MonoBehaviour
 		}
 		GameObject obj = Instantiate(Resources.Load("NoticeBoxCanvas")) as GameObject;
 		obj.name = "NoticeBoxCanvas";
-		UguiNoticeBox uguiDialog = obj.GetComponent<UguiNoticeBox>();
-		uguiDialog.ShowBox(message);
+		UguiNoticeBox noticeBox = obj.GetComponent<UguiNoticeBox>();
+		noticeBox.ShowBox(message);
 	}
 
 	public void ShowBox(string message)
